@@ -1,0 +1,479 @@
+using System;
+using System.IO;
+using TagLib;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace mp3Converter
+{
+    public partial class frmAudioTag : ComponentFactory.Krypton.Toolkit.KryptonForm
+    {
+        public frmAudioTag()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Path of the image file picked through Browse; an empty string means no new image has
+        /// been chosen in this session.
+        /// </summary>
+        public static string inputfilePath = "";
+        /// <summary>
+        /// Static, so this flag and inputfilePath outlive the dialog and carry into the next
+        /// instance unless Browse, Remove or Clear resets them.
+        /// </summary>
+        public static bool isRemoved = false;
+        private void frmAudioTag_Load(object sender, EventArgs e)
+        {
+            try
+            {
+
+                TagLib.File tagLibCreation = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
+                this.txtTitle.Text = tagLibCreation.Tag.Title;
+                 
+                try
+                {
+                    foreach (var item in tagLibCreation.Tag.Artists)
+                    {
+                       
+                        // Each artist is followed by ';', e.g. "A;B;", which matches the ';' split
+                        // with RemoveEmptyEntries on save, so the trailing separator adds no empty
+                        // artist.
+                        this.txtArtist.Text += item + ";";
+                    }  
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                    this.txtAlbum.Text = tagLibCreation.Tag.Album;      
+                }
+                catch (Exception)
+                {
+             
+                }
+                try
+                {
+                    // TrackCount and DiscCount are the counts, not the track or disc numbers, and
+                    // these same properties are written back on Ok; a value of 0 shows as "0".
+                    this.txtTrackNumber.Text = tagLibCreation.Tag.TrackCount.ToString();  
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {  
+
+                    this.txtDiscNumber.Text = tagLibCreation.Tag.DiscCount.ToString();   
+                }
+                catch (Exception)
+                {
+             
+                }
+                try
+                {
+
+                    // Only the first album artist is shown; an empty array throws, and the catch
+                    // leaves the box blank.
+                    this.txtAlbumArtist.Text = tagLibCreation.Tag.AlbumArtists[0];
+                }
+                catch(Exception)
+                {
+
+
+                }
+
+                try
+                {
+                    foreach (var item in tagLibCreation.Tag.Composers)
+                    {
+                        this.txtComposer.Text += item + ";";
+                    }  
+                }
+                catch (Exception)
+                {
+            
+                }
+                try
+                {
+                    this.txtYear.Text = tagLibCreation.Tag.Year.ToString();
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                    this.txtComment.Text = tagLibCreation.Tag.Comment; 
+                 
+                }
+                catch (Exception)
+                {
+                   
+
+                }
+                 
+                try
+                {
+                    this.txtBmp.Text = tagLibCreation.Tag.BeatsPerMinute.ToString();
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                  
+                    this.txtCopyrights.Text = tagLibCreation.Tag.Copyright;
+                   
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                  
+                    // Only the first genre is shown; on save the text is split on '.', so one
+                    // genre containing a period is stored as several.
+                    this.txtGenre.Text = tagLibCreation.Tag.Genres[0];
+
+                }
+                catch (Exception)
+                {
+
+
+                }
+                try
+                {
+
+                    TagLib.IPicture pic = tagLibCreation.Tag.Pictures[0];
+                    // Image.FromStream expects the stream to stay open for the lifetime of the
+                    // Image, so ms is not disposed here; the PictureBox keeps using the decoded
+                    // image after the Load handler returns.
+                    MemoryStream ms = new MemoryStream(pic.Data.Data);
+                    // Here we test if the image is loaded as it should. 
+                    System.Drawing.Image.FromStream(ms);
+                    // Two FromStream calls decode the same stream; an exception from either skips
+                    // the PictureBox assignment, so an undecodable picture leaves the box empty.
+                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
+                    this.imgTag.Image = img;
+                }
+                catch (Exception)
+                {
+
+
+                }
+                  
+
+            }
+            catch (Exception)
+            {
+           
+
+            }
+
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The file is opened again here rather than reused from Load, so edits made to it
+                // by other code since the dialog opened are read before the fields overwrite them.
+                TagLib.File tagLibCreation = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
+
+                tagLibCreation.Tag.Title = this.txtTitle.Text;
+
+                try
+                {
+                    tagLibCreation.Tag.Artists = this.txtArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);  
+                }
+                catch (Exception)
+                {
+              
+                }
+                try
+                {
+
+                    // Without RemoveEmptyEntries, an empty box gives a single empty album artist,
+                    // and "A;" gives "A" plus an empty entry.
+                    tagLibCreation.Tag.AlbumArtists = this.txtAlbumArtist.Text.Split(';');
+                }
+                catch (Exception)
+                {
+
+
+                }
+                try
+                {
+                    tagLibCreation.Tag.Album = this.txtAlbum.Text;     
+                }
+                catch (Exception)
+                {
+                   
+                }
+                try
+                {
+                    // An empty box means 0. Any other text must parse as a UInt16 (0 to 65535);
+                    // otherwise the catch skips the field and keeps the file's old value.
+                    if (!string.IsNullOrEmpty(this.txtTrackNumber.Text))
+                        tagLibCreation.Tag.TrackCount = Convert.ToUInt16(this.txtTrackNumber.Text);
+                    else
+                        tagLibCreation.Tag.TrackCount = 0;  
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                    if (!string.IsNullOrEmpty(this.txtDiscNumber.Text))
+                        tagLibCreation.Tag.DiscCount = Convert.ToUInt16(this.txtDiscNumber.Text);
+                    else
+                        tagLibCreation.Tag.DiscCount = 0;
+                }
+                catch (Exception)
+                {
+                  
+                }
+                try
+                {
+                    tagLibCreation.Tag.Composers = this.txtComposer.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                    if (!string.IsNullOrEmpty(this.txtYear.Text))
+                        tagLibCreation.Tag.Year = Convert.ToUInt16(this.txtYear.Text);
+                    else
+                        tagLibCreation.Tag.Year = 0;     
+                }
+                catch (Exception)
+                {
+                
+                }
+                try
+                {
+                    tagLibCreation.Tag.Comment = this.txtComment.Text; 
+                }
+                catch (Exception)
+                {
+                   
+                }
+                try
+                {
+                    if (!string.IsNullOrEmpty(this.txtBmp.Text))
+                        tagLibCreation.Tag.BeatsPerMinute = Convert.ToUInt16(this.txtBmp.Text);
+                    else
+                        tagLibCreation.Tag.BeatsPerMinute = 0;     
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                  
+                    tagLibCreation.Tag.Copyright = this.txtCopyrights.Text;
+                }
+                catch (Exception)
+                {
+                  
+                }
+                try
+                {
+                    tagLibCreation.Tag.Genres = this.txtGenre.Text.Split('.');
+                }
+                catch (Exception)
+                {
+
+                  
+                }
+                try
+                {
+                    if (!string.IsNullOrEmpty(inputfilePath))
+                    {
+                        //Load the new image file.
+                        IPicture[] pictures = new IPicture[1];
+                        pictures[0] = new Picture(inputfilePath);
+                        tagLibCreation.Tag.Pictures = pictures;
+                    }
+                    else
+                    {
+                        // With no chosen file path, the tag's pictures are cleared. Because Load
+                        // never sets inputfilePath, pressing Ok without browsing drops any cover
+                        // art read from the file.
+                        tagLibCreation.Tag.Pictures = null;
+                    }
+                }
+                catch (Exception)
+                {
+                 
+                }
+                try
+                {
+                    // This check runs after the path check, so Remove wins even when a path is
+                    // still set; it does not depend on the block above succeeding.
+                    if (isRemoved)
+                    {
+                        tagLibCreation.Tag.Pictures = null;
+                      
+                    }
+                }
+                catch (Exception)
+                {
+
+                   
+                }
+                try
+                {
+                    // If Save fails, the dialog still closes and the user is not told.
+                    tagLibCreation.Save();
+                }
+                catch (Exception)
+                {
+                    
+                }
+                this.Close();
+
+            }
+            catch (Exception)
+            {
+                
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            this.ClearPage();
+        }
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            BrowseTagImage();
+            // Set even when the browse dialog is cancelled, so a Remove followed by a cancelled
+            // Browse no longer clears the picture on Ok.
+            isRemoved = false;
+        }
+
+        private void btnRemove_Click(object sender, EventArgs e)
+        {
+            imgTag.Image = null;
+            inputfilePath = "";
+            isRemoved = true;
+        }
+
+        private void txtTrackNumber_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (this.txtTrackNumber.Text.Trim().Length != 0)
+            {
+                try
+                {
+                    // Checks on every key release; text outside 0 to 65535 or non-numeric wipes
+                    // the whole box, not only the last key, e.g. typing "70000" clears it at the
+                    // fifth digit.
+                    ushort.Parse(this.txtTrackNumber.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Enter valid track number.");
+                    this.txtTrackNumber.Text = "";
+                }
+            }
+        }
+
+        private void txtDiscNumber_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (this.txtDiscNumber.Text.Trim().Length != 0)
+            {
+                try
+                {
+                    ushort.Parse(this.txtDiscNumber.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Enter valid disc number.");
+                    this.txtDiscNumber.Text = "";
+                }
+            }
+        }
+
+        private void txtYear_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (this.txtYear.Text.Trim().Length != 0)
+            {
+                try
+                {
+                    ushort.Parse(this.txtYear.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Enter valid year.");
+                    this.txtYear.Text = "";
+                }
+            }
+        }
+
+        private void txtBmp_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (this.txtBmp.Text.Trim().Length != 0)
+            {
+                try
+                {
+                    ushort.Parse(this.txtBmp.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Enter valid BMP.");
+                    this.txtBmp.Text = "";
+                }
+            }
+        }
+        public void BrowseTagImage()
+        {
+            this.openFileDialog.FileName = string.Empty;
+            // The filter accepts image files; only these extensions are offered, but Picture will
+            // read whatever path is picked.
+            this.openFileDialog.Filter = " All Supported Audio| *.jpg;*.gif;*.png;";
+            if (this.openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                inputfilePath = this.openFileDialog.FileName;
+                // ImageLocation loads from the path, and the file is read again by Picture when
+                // saving.
+                this.imgTag.ImageLocation = inputfilePath;
+
+            }
+        }
+
+        public void ClearPage()
+        {
+            this.txtTitle.Text = "";
+            this.txtArtist.Text = "";
+            this.txtAlbum.Text = "";
+            this.txtTrackNumber.Text = "";
+            this.txtDiscNumber.Text = "";
+            this.txtComposer.Text = "";
+            this.txtYear.Text = "";
+            this.txtGenre.Text = "";
+            this.imgTag.Image = null;
+            this.txtComment.Text = "";
+            this.txtBmp.Text = "";
+            this.txtCopyrights.Text = "";
+            // isRemoved is not set here, so Clear alone does not remove the picture; saving with
+            // an empty path clears it anyway.
+            inputfilePath = "";
+            this.txtAlbumArtist.Text = "";
+        }
+
+    }
+}
