@@ -14,14 +14,13 @@ namespace mp3Converter
         }
         /// <summary>
         /// Path of the image file picked through Browse; an empty string means no new image has
-        /// been chosen in this session.
+        /// been chosen in this dialog.
         /// </summary>
-        public static string inputfilePath = "";
+        public string inputfilePath = "";
         /// <summary>
-        /// Static, so this flag and inputfilePath outlive the dialog and carry into the next
-        /// instance unless Browse, Remove or Clear resets them.
+        /// Set by Remove; this flag and inputfilePath belong to this dialog alone.
         /// </summary>
-        public static bool isRemoved = false;
+        public bool isRemoved = false;
         private void frmAudioTag_Load(object sender, EventArgs e)
         {
             try
@@ -55,9 +54,9 @@ namespace mp3Converter
                 }
                 try
                 {
-                    // TrackCount and DiscCount are the counts, not the track or disc numbers, and
-                    // these same properties are written back on Ok; a value of 0 shows as "0".
-                    this.txtTrackNumber.Text = tagLibCreation.Tag.TrackCount.ToString();  
+                    // Track and Disc are the track and disc numbers, and these same properties are
+                    // written back on Ok; a value of 0 shows as "0".
+                    this.txtTrackNumber.Text = tagLibCreation.Tag.Track.ToString();  
                 }
                 catch (Exception)
                 {
@@ -66,7 +65,7 @@ namespace mp3Converter
                 try
                 {  
 
-                    this.txtDiscNumber.Text = tagLibCreation.Tag.DiscCount.ToString();   
+                    this.txtDiscNumber.Text = tagLibCreation.Tag.Disc.ToString();   
                 }
                 catch (Exception)
                 {
@@ -220,9 +219,9 @@ namespace mp3Converter
                     // An empty box means 0. Any other text must parse as a UInt16 (0 to 65535);
                     // otherwise the catch skips the field and keeps the file's old value.
                     if (!string.IsNullOrEmpty(this.txtTrackNumber.Text))
-                        tagLibCreation.Tag.TrackCount = Convert.ToUInt16(this.txtTrackNumber.Text);
+                        tagLibCreation.Tag.Track = Convert.ToUInt16(this.txtTrackNumber.Text);
                     else
-                        tagLibCreation.Tag.TrackCount = 0;  
+                        tagLibCreation.Tag.Track = 0;  
                 }
                 catch (Exception)
                 {
@@ -231,9 +230,9 @@ namespace mp3Converter
                 try
                 {
                     if (!string.IsNullOrEmpty(this.txtDiscNumber.Text))
-                        tagLibCreation.Tag.DiscCount = Convert.ToUInt16(this.txtDiscNumber.Text);
+                        tagLibCreation.Tag.Disc = Convert.ToUInt16(this.txtDiscNumber.Text);
                     else
-                        tagLibCreation.Tag.DiscCount = 0;
+                        tagLibCreation.Tag.Disc = 0;
                 }
                 catch (Exception)
                 {
@@ -297,19 +296,13 @@ namespace mp3Converter
                 }
                 try
                 {
+                    // With no chosen file path, the tag's pictures are kept as the file has them.
                     if (!string.IsNullOrEmpty(inputfilePath))
                     {
                         //Load the new image file.
                         IPicture[] pictures = new IPicture[1];
                         pictures[0] = new Picture(inputfilePath);
                         tagLibCreation.Tag.Pictures = pictures;
-                    }
-                    else
-                    {
-                        // With no chosen file path, the tag's pictures are cleared. Because Load
-                        // never sets inputfilePath, pressing Ok without browsing drops any cover
-                        // art read from the file.
-                        tagLibCreation.Tag.Pictures = null;
                     }
                 }
                 catch (Exception)
@@ -469,8 +462,7 @@ namespace mp3Converter
             this.txtComment.Text = "";
             this.txtBmp.Text = "";
             this.txtCopyrights.Text = "";
-            // isRemoved is not set here, so Clear alone does not remove the picture; saving with
-            // an empty path clears it anyway.
+            // isRemoved is not set here, so Clear alone does not remove the picture.
             inputfilePath = "";
             this.txtAlbumArtist.Text = "";
         }

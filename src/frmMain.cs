@@ -104,6 +104,7 @@ namespace mp3Converter
                     Stream zipStream = zf.GetInputStream(zipEntry);
 
                     string directoryName = Path.GetDirectoryName(fullZipToPath);
+                    Directory.CreateDirectory(directoryName);
 
                     // File.Create replaces an existing file of the same name.
                     using (FileStream streamWriter = File.Create(fullZipToPath.Replace("/", "\\")))
@@ -199,7 +200,7 @@ namespace mp3Converter
                 // below.
                 Int16 rowIndex = Convert.ToInt16(dr.Cells[1].Value);
                 //get input                
-                inputFile = Convert.ToString(dr.Cells[5].Value + "\\" + dr.Cells[2].Value);
+                inputFile = Path.Combine(Convert.ToString(dr.Cells[5].Value), Convert.ToString(dr.Cells[2].Value));
                 // Cell indices follow the Designer column order: 0 img, 1 FileIndex, 2 FileName, 3
                 // FileFormat, 5 FileContainingFolder, 6 ImageIconType. Reordering columns there
                 // shifts every index used in this class.
@@ -209,7 +210,7 @@ namespace mp3Converter
                 string fileName = Convert.ToString(dr.Cells[2].Value);
                 // Example: "song.flac" with ".Mp3" and "C:\Music" gives "C:\Music\song.Mp3". Files
                 // with the same base name from different folders map to the same output path.
-                outputFile = targetFolder + "\\" + Path.GetFileNameWithoutExtension(fileName) + outputExt;
+                outputFile = Path.Combine(targetFolder, Path.GetFileNameWithoutExtension(fileName) + outputExt);
 
                 foreach (DataGridViewRow d1 in gvFileList.Rows)
                 {
@@ -460,21 +461,13 @@ namespace mp3Converter
         {
             if(MessageBox.Show("Are you sure you want to remove the selected file(s)?", "Confirm Remove", MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK)
             {
-                // rCount is the lstFileList position of the current grid row. A removal shifts
-                // later items down, so rCount only advances for kept rows. Example: with four rows
-                // and rows 1 and 2 selected, index 1 is removed twice. This relies on the grid
-                // rows being in lstFileList order.
-                int rCount = 0;
+                // Entries are matched by FileIndex (cell 1): after a sort the grid rows are not in
+                // lstFileList order. ListItemIndex is not stepped back, so FileIndex stays unique.
                 foreach (DataGridViewRow dr in gvFileList.Rows)
                 {
                     if (dr.Selected == true)
                     {
-                        lstFileList.RemoveAt(rCount);
-                        ListItemIndex--;
-                    }
-                    else
-                    {
-                        rCount++;
+                        lstFileList.RemoveAll(f => f.FileIndex == Convert.ToInt32(dr.Cells[1].Value));
                     }
                 }
                 //finally bind the grid.
@@ -763,12 +756,11 @@ namespace mp3Converter
                 {
                     // This branch is taken for any path containing ".zip", even in a folder name,
                     // whichever filter was used.
-                    Decompress decompress = new Decompress();
-                    decompress.UnzipFile(inputFile, Path.GetDirectoryName(inputFile));
+                    ExtractZipFile(inputFile, null, Path.GetDirectoryName(inputFile));
 
                     //Locate the directory of the zip to get its files and fill the grid
 
-                    string dirName = Path.GetDirectoryName(inputFile) + "\\" + Path.GetFileNameWithoutExtension(inputFile);
+                    string dirName = Path.Combine(Path.GetDirectoryName(inputFile), Path.GetFileNameWithoutExtension(inputFile));
 
                     // Files are read from the folder named after the archive, next to it:
                     // "C:\dl\songs.zip" gives "C:\dl\songs". Directory.GetFiles throws if that
@@ -908,14 +900,14 @@ namespace mp3Converter
                     command = string.Format("-i \"{0}\" -ab {2}k -ar {3} \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
                     break;
                 case ".m4a":
-                    command = string.Format("-i \"{0}\" -acodec libfaac -ab {2}k -ar {3} -ac 2 -y \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
+                    command = string.Format("-i \"{0}\" -acodec aac -ab {2}k -ar {3} -ac 2 -y \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
                     break;
                 case ".wma":
                     // WMA always uses 128k whatever the quality setting.
                     command = string.Format("-i \"{0}\" -acodec wmav2 -ab 128k -ar {3} \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
                     break;
                 case ".aac":
-                    command = string.Format("-i \"{0}\" -acodec libfaac -ab {2}k -ar {3} \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
+                    command = string.Format("-i \"{0}\" -acodec aac -ab {2}k -ar {3} \"{1}\"", inputFileName, outputFileName, sampleSize, sampleRate);
                     break;
                 case ".mp3":
                     // Arguments 2 and 3 are passed but unused here; string.Format ignores extra
@@ -1083,6 +1075,7 @@ namespace mp3Converter
 
         protected void ShowStatusMessage(string message)
         {
+            MessageBox.Show(message, "MP3 Converter", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
 
