@@ -45,6 +45,8 @@ static class Ui
 
     public static frmMain NewMain()
     {
+        // as Application.Run does, so the worker's progress and completion come back to this thread
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         frmMain main = new frmMain();
         main.Show();
         return main;
@@ -89,16 +91,25 @@ static class Ui
         }
     }
 
-    // the file dialog takes a typed full path in its file-name box
-    public static void PickFile(string path)
+    // The file dialog takes a typed full path in its file-name box. It opens in an empty folder:
+    // Mono's dialog makes thumbnails of the images it lists, and an Open meanwhile can deadlock.
+    public static void PickFile(FileDialog dialog, string path, Action then = null)
     {
-        OnDialog(f => PickFileNow(f, path));
+        dialog.InitialDirectory = TempDir();
+        OnDialog(f =>
+        {
+            All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Press(f, "Open");
+            if (then != null)
+                then();
+        });
     }
 
-    public static void PickFileNow(Form dialog, string path)
+    // File > Add File(s), or Add Zip with handler btnBrowseZip_Click
+    public static void AddFile(frmMain main, string path, string handler = "btnBrowse_Click", Action then = null)
     {
-        All<ComboBox>(dialog).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-        Press(dialog, "Open");
+        PickFile(Control<OpenFileDialog>(main, "ofdInputFile"), path, then);
+        Click(main, handler);
     }
 
     // answers the next message box with button and hands its text to seen
