@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -11,7 +10,7 @@ using Xunit;
 
 /// <summary>
 /// Drives the forms as a user would: handlers by name, modal dialogs answered from a timer on the
-/// test's own thread, and media files made with ffmpeg.
+/// test's own thread, and media files made with ffmpeg through the program's Converter.
 /// </summary>
 static class Ui
 {
@@ -20,11 +19,6 @@ static class Ui
     public static object Get(object o, string name)
     {
         return o.GetType().GetField(name, Any).GetValue(o);
-    }
-
-    public static void Set(object o, string name, object value)
-    {
-        o.GetType().GetField(name, Any).SetValue(o, value);
     }
 
     public static T Control<T>(object form, string name)
@@ -126,7 +120,7 @@ static class Ui
     // pumps the form's messages until done() or the time runs out
     public static void WaitFor(Func<bool> done, int seconds = 60)
     {
-        var watch = Stopwatch.StartNew();
+        var watch = System.Diagnostics.Stopwatch.StartNew();
         while (!done() && watch.Elapsed.TotalSeconds < seconds)
         {
             Application.DoEvents();
@@ -143,22 +137,10 @@ static class Ui
     }
 
     // one second of a tone, in the format that the file's extension names
-    public static string Media(string dir, string name, string extra = "")
+    public static string Media(string dir, string name)
     {
         string path = Path.Combine(dir, name);
-        Run("ffmpeg", "-v error -f lavfi -i sine=frequency=440:duration=1 " + extra + " \"" + path + "\"");
+        new Converter().StartProcess("-v error -f lavfi -i sine=frequency=440:duration=1 \"" + path + "\"");
         return path;
-    }
-
-    public static string Run(string program, string args)
-    {
-        var info = new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
-        using (Process p = Process.Start(info))
-        {
-            p.StandardInput.Close();
-            string output = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return output;
-        }
     }
 }
