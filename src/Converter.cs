@@ -7,7 +7,10 @@ namespace mp3Converter
     /// </summary>
     public class Converter
     {
-        public void StartProcess(string command)
+        /// <summary>
+        /// Returns whether ffmpeg exited with success.
+        /// </summary>
+        public bool StartProcess(string command)
         {
             ProcessStartInfo info = new ProcessStartInfo("ffmpeg", command);
             info.UseShellExecute = false;
@@ -18,6 +21,7 @@ namespace mp3Converter
             {
                 process.StandardInput.Close();
                 process.WaitForExit();
+                return process.ExitCode == 0;
             }
         }
     }

@@ -74,9 +74,11 @@ namespace mp3Converter
                 try
                 {
 
-                    // Only the first album artist is shown; an empty array throws, and the catch
-                    // leaves the box blank.
-                    this.txtAlbumArtist.Text = tagLibCreation.Tag.AlbumArtists[0];
+                    // Every album artist is shown, each followed by ';' as the artists are.
+                    foreach (var item in tagLibCreation.Tag.AlbumArtists)
+                    {
+                        this.txtAlbumArtist.Text += item + ";";
+                    }
                 }
                 catch(Exception)
                 {
@@ -135,9 +137,12 @@ namespace mp3Converter
                 try
                 {
                   
-                    // Only the first genre is shown; on save the text is split on '.', so one
-                    // genre containing a period is stored as several.
-                    this.txtGenre.Text = tagLibCreation.Tag.Genres[0];
+                    // Every genre is shown, each followed by ';', and saved split on ';', so a genre
+                    // may contain a period.
+                    foreach (var item in tagLibCreation.Tag.Genres)
+                    {
+                        this.txtGenre.Text += item + ";";
+                    }
 
                 }
                 catch (Exception)
@@ -154,7 +159,7 @@ namespace mp3Converter
                     // image after the Load handler returns.
                     MemoryStream ms = new MemoryStream(pic.Data.Data);
                     // Here we test if the image is loaded as it should. 
-                    System.Drawing.Image.FromStream(ms);
+                    System.Drawing.Image.FromStream(ms).Dispose();
                     // Two FromStream calls decode the same stream; an exception from either skips
                     // the PictureBox assignment, so an undecodable picture leaves the box empty.
                     System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
@@ -168,9 +173,9 @@ namespace mp3Converter
                   
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-           
+                MessageBox.Show("Unable to read the tags. " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
 
@@ -197,9 +202,9 @@ namespace mp3Converter
                 try
                 {
 
-                    // Without RemoveEmptyEntries, an empty box gives a single empty album artist,
-                    // and "A;" gives "A" plus an empty entry.
-                    tagLibCreation.Tag.AlbumArtists = this.txtAlbumArtist.Text.Split(';');
+                    // With RemoveEmptyEntries, an empty box gives no album artist, and "A;" gives
+                    // "A" alone.
+                    tagLibCreation.Tag.AlbumArtists = this.txtAlbumArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 catch (Exception)
                 {
@@ -287,7 +292,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    tagLibCreation.Tag.Genres = this.txtGenre.Text.Split('.');
+                    tagLibCreation.Tag.Genres = this.txtGenre.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 catch (Exception)
                 {
@@ -326,12 +331,13 @@ namespace mp3Converter
                 }
                 try
                 {
-                    // If Save fails, the dialog still closes and the user is not told.
+                    // If Save fails, the user is told and the dialog stays open.
                     tagLibCreation.Save();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show("Unable to save the tags. " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 this.Close();
 

@@ -115,6 +115,7 @@ namespace mp3Converter
             }
             catch (Exception ex)
             {
+                ShowStatusMessage("Unable to extract " + archiveFilenameIn + ". " + ex.Message);
             }
             finally
             {
@@ -205,23 +206,27 @@ namespace mp3Converter
                 // FileFormat, 5 FileContainingFolder, 6 ImageIconType. Reordering columns there
                 // shifts every index used in this class.
                 inputExt = Convert.ToString(dr.Cells[3].Value);
-                targetFolder = txtTargetFolderPath.Text.Trim();
+                // Controls are read and written on the UI thread alone, through Invoke.
+                targetFolder = (string)Invoke(new Func<string>(() => txtTargetFolderPath.Text.Trim()));
                 //output file
                 string fileName = Convert.ToString(dr.Cells[2].Value);
                 // Example: "song.flac" with ".Mp3" and "C:\Music" gives "C:\Music\song.Mp3". Files
                 // with the same base name from different folders map to the same output path.
                 outputFile = Path.Combine(targetFolder, Path.GetFileNameWithoutExtension(fileName) + outputExt);
 
-                foreach (DataGridViewRow d1 in gvFileList.Rows)
+                Invoke(new MethodInvoker(delegate
                 {
-                    if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                    foreach (DataGridViewRow d1 in gvFileList.Rows)
                     {
-                        // Icon files are loaded by relative name, so they are looked up in the
-                        // current working directory.
-                        Image imgsuccess = Image.FromFile("arrow.png");
-                        d1.Cells[0].Value = imgsuccess;
+                        if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                        {
+                            // Icon files are loaded by relative name, so they are looked up in the
+                            // current working directory.
+                            Image imgsuccess = Image.FromFile("arrow.png");
+                            d1.Cells[0].Value = imgsuccess;
+                        }
                     }
-                }
+                }));
 
                 string s = "Converting file : " + fileName;
 
@@ -260,21 +265,24 @@ namespace mp3Converter
                             }
                         }
                        
-                        foreach (DataGridViewRow d1 in gvFileList.Rows)
+                        Invoke(new MethodInvoker(delegate
                         {
-                            if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                            foreach (DataGridViewRow d1 in gvFileList.Rows)
                             {
+                                if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                                {
 
-                                
-                                Image imgsuccess = Image.FromFile("success.png");
-                                
-                                d1.Cells[0].Value = imgsuccess;
-                                
-                                d1.Cells[6].Value = 2;
-                                
-                                d1.Cells["OutputLocation"].Value = outputFile;
+                                    
+                                    Image imgsuccess = Image.FromFile("success.png");
+                                    
+                                    d1.Cells[0].Value = imgsuccess;
+                                    
+                                    d1.Cells[6].Value = 2;
+                                    
+                                    d1.Cells["OutputLocation"].Value = outputFile;
+                                }
                             }
-                        }
+                        }));
                     }
                     else
                     {
@@ -287,20 +295,23 @@ namespace mp3Converter
                                 defltValue.ImageIconType = "3";
                             }
                         }
-                        foreach (DataGridViewRow d1 in gvFileList.Rows)
+                        Invoke(new MethodInvoker(delegate
                         {
-                            if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                            foreach (DataGridViewRow d1 in gvFileList.Rows)
                             {
-                                Image imgsuccess = Image.FromFile("fail.png");
-                                d1.Cells[0].Value = imgsuccess;
+                                if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
+                                {
+                                    Image imgsuccess = Image.FromFile("fail.png");
+                                    d1.Cells[0].Value = imgsuccess;
+                                }
                             }
-                        }
+                        }));
                         
                     }
                 }
                 catch (Exception err)
                 {
-                    
+                    lstFileList.Find(f => f.FileIndex == rowIndex).ImageIconType = "3";
                 }
                 
             }
@@ -321,6 +332,7 @@ namespace mp3Converter
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mnuItemRemove.Enabled = true;
+            addFileToolStripMenuItem.Enabled = addFolderToolStripMenuItem.Enabled = addZipToolStripMenuItem.Enabled = true;
             btnBrowsSaveDialog.Enabled = true;
             mnuItemPlay.Enabled = true;
             btnOpenOutputfolder.Enabled = true;
@@ -359,7 +371,7 @@ namespace mp3Converter
             }
             catch(Exception err)
             {
-
+                ShowStatusMessage(err.Message);
             }
             
             // The grid is rebuilt from lstFileList first. ResetAll then restores the .wav and
@@ -438,6 +450,7 @@ namespace mp3Converter
 
                 // These stay disabled until RunWorkerCompleted enables them again.
                 mnuItemRemove.Enabled = false;
+                addFileToolStripMenuItem.Enabled = addFolderToolStripMenuItem.Enabled = addZipToolStripMenuItem.Enabled = false;
                 btnBrowsSaveDialog.Enabled = false;
                 mnuItemPlay.Enabled = false;
                 btnOpenOutputfolder.Enabled = false;
@@ -763,8 +776,13 @@ namespace mp3Converter
                     string dirName = Path.Combine(Path.GetDirectoryName(inputFile), Path.GetFileNameWithoutExtension(inputFile));
 
                     // Files are read from the folder named after the archive, next to it:
-                    // "C:\dl\songs.zip" gives "C:\dl\songs". Directory.GetFiles throws if that
-                    // folder does not exist.
+                    // "C:\dl\songs.zip" gives "C:\dl\songs". If that folder does not exist, the
+                    // user is told and nothing is queued.
+                    if (!Directory.Exists(dirName))
+                    {
+                        ShowStatusMessage("The folder " + dirName + " was not found after extracting the archive.");
+                        return;
+                    }
                     string[] files = Directory.GetFiles(dirName, "*.*", SearchOption.AllDirectories);
                     foreach (string file in files)
                     {
@@ -1031,20 +1049,18 @@ namespace mp3Converter
 
 
 
-            // true only means a command was built and passed to Converter. An extension with no
-            // command returns false, and the row is marked failed.
+            // true means ffmpeg converted the file. An extension with no command, or a file that
+            // ffmpeg refuses, returns false, and the row is marked failed.
             if (!String.IsNullOrEmpty(command))
             {
                 //create a new class
                 Converter converter = new Converter();
-                converter.StartProcess(command);
+                return converter.StartProcess(command);
 
                 
             }
             else
                 return false;
-
-            return true;
         }
 
         //restore form and control to initial / normal position

@@ -28,7 +28,7 @@ public class AudioTagTests
     }
 
     [Fact]
-    public void OkWritesTheTrackNumberAndKeepsTheCover()
+    public void OkWritesTheFieldsAndKeepsEveryGenreAlbumArtistAndTheCover()
     {
         string dir = Ui.TempDir();
         string mp3 = Ui.Media(dir, "a.mp3");
@@ -39,6 +39,8 @@ public class AudioTagTests
             tagged.Tag.TrackCount = 12;
             tagged.Tag.Disc = 1;
             tagged.Tag.DiscCount = 2;
+            tagged.Tag.Genres = new[] { "Rock", "Pop" };
+            tagged.Tag.AlbumArtists = new[] { "A", "B" };
             tagged.Tag.Pictures = new TagLib.IPicture[] { new TagLib.Picture(Picture(dir)) };
             tagged.Save();
         }
@@ -48,6 +50,7 @@ public class AudioTagTests
             shown = Ui.Control<KryptonTextBox>(f, "txtTrackNumber").Text + "/" + Ui.Control<KryptonTextBox>(f, "txtDiscNumber").Text;
             Ui.Control<KryptonTextBox>(f, "txtTitle").Text = "New";
             Ui.Control<KryptonTextBox>(f, "txtTrackNumber").Text = "5";
+            Ui.Control<KryptonTextBox>(f, "txtDiscNumber").Text = "4";
             Ui.Press(f, "Ok");
         });
         Assert.Equal("3/1", shown);
@@ -55,6 +58,9 @@ public class AudioTagTests
         {
             Assert.Equal("New", saved.Tag.Title);
             Assert.Equal(5u, saved.Tag.Track);
+            Assert.Equal(4u, saved.Tag.Disc);
+            Assert.Equal(new[] { "Rock", "Pop" }, saved.Tag.Genres);
+            Assert.Equal(new[] { "A", "B" }, saved.Tag.AlbumArtists);
             Assert.Single(saved.Tag.Pictures);
         }
     }
@@ -78,6 +84,27 @@ public class AudioTagTests
             Assert.Single(a.Tag.Pictures);
             Assert.Empty(b.Tag.Pictures);
         }
+    }
+
+    [Fact]
+    public void AFailedSaveIsToldAndTheDialogStaysOpen()
+    {
+        string dir = Ui.TempDir();
+        string mp3 = Ui.Media(dir, "a.mp3");
+        string told = null;
+        bool open = false;
+        // another program holds the file open for reading only
+        using (new FileStream(mp3, FileMode.Open, FileAccess.Read, FileShare.Read))
+            Edit(mp3, f =>
+            {
+                Ui.Control<KryptonTextBox>(f, "txtTitle").Text = "New";
+                Ui.AnswerMessage("OK", m => told = m);
+                Ui.Press(f, "Ok");
+                open = f.Visible;
+                Ui.Press(f, "Cancel");
+            });
+        Assert.StartsWith("Unable to save the tags.", told);
+        Assert.True(open);
     }
 
     [Fact]

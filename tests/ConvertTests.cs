@@ -10,8 +10,13 @@ public class ConvertTests
     static void Convert(frmMain main)
     {
         Ui.Click(main, "btnConvert_Click");
+        // nothing may add to the queue while the worker reads it
+        Assert.All(Adds, a => Assert.False(Ui.Control<ToolStripMenuItem>(main, a).Enabled));
         Ui.WaitFor(() => Ui.Control<KryptonButton>(main, "btnConvert").Text == "Convert");
+        Assert.All(Adds, a => Assert.True(Ui.Control<ToolStripMenuItem>(main, a).Enabled));
     }
+
+    static readonly string[] Adds = { "addFileToolStripMenuItem", "addFolderToolStripMenuItem", "addZipToolStripMenuItem" };
 
     [Fact]
     public void ConvertWritesEachFileIntoTheOutputFolderItOffersToCreate()
@@ -32,6 +37,23 @@ public class ConvertTests
             FileList converted = Ui.Queue(main).Single(q => q.FileName == "b.wav");
             Assert.Equal("2", converted.ImageIconType);
             Assert.Equal(Path.Combine(output, "b.Mp3"), converted.OutputLocation);
+        }
+    }
+
+    [Fact]
+    public void AFileThatFfmpegRefusesIsMarkedFailed()
+    {
+        string dir = Ui.TempDir();
+        using (frmMain main = Ui.NewMain())
+        {
+            Ui.Control<KryptonTextBox>(main, "txtTargetFolderPath").Text = dir;
+            Ui.AddFile(main, Ui.Media(dir, "a.mp3"));
+            // libvorbis takes no 8k at 6000 Hz
+            Ui.Control<KryptonRadioButton>(main, "rbogg").Checked = true;
+            Ui.Control<KryptonRadioButton>(main, "rdLow").Checked = true;
+            Convert(main);
+            Assert.Equal("3", Ui.Queue(main)[0].ImageIconType);
+            Assert.Null(Ui.Queue(main)[0].OutputLocation);
         }
     }
 

@@ -79,6 +79,15 @@ public class MainFormTests
             Assert.Equal(new[] { "a.mp3", "b.wav" }, Ui.Queue(main).Select(q => q.FileName).OrderBy(n => n));
             Assert.All(Ui.Queue(main), q => Assert.Equal(Path.Combine(dir, "songs"), q.FileContainingFolder));
             Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(dir), "x.mp3")));
+
+            // an archive with no folder named after it
+            string flat = Path.Combine(dir, "flat.zip");
+            using (var output = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(File.Create(flat)))
+                output.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("c.mp3"));
+            string told = null;
+            Ui.AddFile(main, flat, "btnBrowseZip_Click", () => Ui.AnswerMessage("OK", m => told = m));
+            Assert.Contains("flat", told);
+            Assert.Equal(2, Ui.Queue(main).Count);
         }
     }
 

@@ -41,6 +41,8 @@ static class Ui
     {
         // as Application.Run does, so the worker's progress and completion come back to this thread
         System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        // as under a debugger: a control touched off its own thread throws
+        System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
         frmMain main = new frmMain();
         main.Show();
         return main;
