@@ -48,7 +48,7 @@ namespace mp3Converter
         public frmMain()
         {
             InitializeComponent();
-            frmenopetion ff = new frmenopetion();
+            frmEncoderOption ff = new frmEncoderOption();
             ff.BindDDL();
         }
 
@@ -158,7 +158,7 @@ namespace mp3Converter
         //Encoding Options
         private void btnEncodeOption_Click(object sender, EventArgs e)
         {
-            frmenopetion ff = new frmenopetion();
+            frmEncoderOption ff = new frmEncoderOption();
             ff.StartPosition = FormStartPosition.CenterParent;
             ff.TopMost = true;
             ff.ShowDialog(this);
@@ -1151,7 +1151,7 @@ namespace mp3Converter
             // becomes checked.
             if (rdCustome.Checked == true)
             {
-                frmenopetion ff = new frmenopetion();
+                frmEncoderOption ff = new frmEncoderOption();
                 ff.StartPosition = FormStartPosition.CenterParent;
                 ff.TopMost = true;
                 ff.ShowDialog(this);

@@ -1,6 +1,6 @@
 namespace mp3Converter
 {
-    partial class frmenopetion
+    partial class frmEncoderOption
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -94,7 +94,7 @@ namespace mp3Converter
             this.btnCancel.Values.Text = "Cancel";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // frmenopetion
+            // frmEncoderOption
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -103,9 +103,9 @@ namespace mp3Converter
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmenopetion";
+            this.Name = "frmEncoderOption";
             this.Text = "Encoding Options";
-            this.Load += new System.EventHandler(this.frmenopetion_Load);
+            this.Load += new System.EventHandler(this.frmEncoderOption_Load);
             ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel)).EndInit();
             this.kryptonPanel.ResumeLayout(false);
             this.kryptonPanel.PerformLayout();

@@ -6,14 +6,14 @@ namespace mp3Converter
     /// <summary>
     /// Encoding options: the bitrate and sample rate that Custom quality uses.
     /// </summary>
-    public partial class frmenopetion : ComponentFactory.Krypton.Toolkit.KryptonForm
+    public partial class frmEncoderOption : ComponentFactory.Krypton.Toolkit.KryptonForm
     {
-        public frmenopetion()
+        public frmEncoderOption()
         {
             InitializeComponent();
         }
 
-        private void frmenopetion_Load(object sender, EventArgs e)
+        private void frmEncoderOption_Load(object sender, EventArgs e)
         {
             BindDDL();
         }
