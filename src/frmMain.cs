@@ -222,8 +222,7 @@ namespace mp3Converter
                         {
                             // Icon files are loaded by relative name, so they are looked up in the
                             // current working directory.
-                            Image imgsuccess = Image.FromFile("arrow.png");
-                            d1.Cells[0].Value = imgsuccess;
+                            d1.Cells[0].Value = Image.FromFile("arrow.png");
                         }
                     }
                 }));
@@ -254,14 +253,12 @@ namespace mp3Converter
                     // the list, and changes made only to the grid are lost then.
                     if (success == true)
                     {
-                        foreach (FileList fName in lstFileList)
+                        foreach (FileList entry in lstFileList)
                         {
-                            FileList defltValue;
-                            defltValue = fName;
-                            if (defltValue.FileIndex == rowIndex)
+                            if (entry.FileIndex == rowIndex)
                             {
-                                defltValue.ImageIconType = "2";
-                                defltValue.OutputLocation = outputFile;
+                                entry.ImageIconType = "2";
+                                entry.OutputLocation = outputFile;
                             }
                         }
                        
@@ -273,9 +270,7 @@ namespace mp3Converter
                                 {
 
                                     
-                                    Image imgsuccess = Image.FromFile("success.png");
-                                    
-                                    d1.Cells[0].Value = imgsuccess;
+                                    d1.Cells[0].Value = Image.FromFile("success.png");
                                     
                                     d1.Cells[6].Value = 2;
                                     
@@ -286,13 +281,11 @@ namespace mp3Converter
                     }
                     else
                     {
-                        foreach (FileList fName in lstFileList)
+                        foreach (FileList entry in lstFileList)
                         {
-                            FileList defltValue;
-                            defltValue = fName;
-                            if (defltValue.FileIndex == rowIndex)
+                            if (entry.FileIndex == rowIndex)
                             {
-                                defltValue.ImageIconType = "3";
+                                entry.ImageIconType = "3";
                             }
                         }
                         Invoke(new MethodInvoker(delegate
@@ -301,15 +294,14 @@ namespace mp3Converter
                             {
                                 if (Convert.ToInt16(d1.Cells[1].Value) == rowIndex)
                                 {
-                                    Image imgsuccess = Image.FromFile("fail.png");
-                                    d1.Cells[0].Value = imgsuccess;
+                                    d1.Cells[0].Value = Image.FromFile("fail.png");
                                 }
                             }
                         }));
                         
                     }
                 }
-                catch (Exception err)
+                catch (Exception)
                 {
                     lstFileList.Find(f => f.FileIndex == rowIndex).ImageIconType = "3";
                 }
@@ -350,19 +342,16 @@ namespace mp3Converter
                         // example after a cancel, and is shown as failed.
                         if (Convert.ToString(dr.Cells[6].Value) == "1")
                         {
-                            Image img22 = Image.FromFile("fail.png");
-                            dr.Cells[0].Value = img22;
+                            dr.Cells[0].Value = Image.FromFile("fail.png");
 
                             //check in the file name and set the image type accordingly
                             Int16 rowIndex = Convert.ToInt16(dr.Cells[1].Value);
 
-                            foreach (FileList fName in lstFileList)
+                            foreach (FileList entry in lstFileList)
                             {
-                                FileList defltValue;
-                                defltValue = fName;
-                                if (defltValue.FileIndex == rowIndex)
+                                if (entry.FileIndex == rowIndex)
                                 {
-                                    defltValue.ImageIconType = "3";
+                                    entry.ImageIconType = "3";
                                 }
                             }
                         }
@@ -606,18 +595,15 @@ namespace mp3Converter
             {
                 if (Convert.ToString(gvFileList.Rows[rowIndex].Cells["ImageIconType"].Value) == "1")
                 {
-                    Image img = Image.FromFile("music.png");
-                    gvFileList.Rows[rowIndex].Cells[0].Value = img;
+                    gvFileList.Rows[rowIndex].Cells[0].Value = Image.FromFile("music.png");
                 }
                 if (Convert.ToString(gvFileList.Rows[rowIndex].Cells["ImageIconType"].Value) == "2")
                 {
-                    Image img = Image.FromFile("success.png");
-                    gvFileList.Rows[rowIndex].Cells[0].Value = img;
+                    gvFileList.Rows[rowIndex].Cells[0].Value = Image.FromFile("success.png");
                 }
                 if (Convert.ToString(gvFileList.Rows[rowIndex].Cells["ImageIconType"].Value) == "3")
                 {
-                    Image img = Image.FromFile("fail.png");
-                    gvFileList.Rows[rowIndex].Cells[0].Value = img;
+                    gvFileList.Rows[rowIndex].Cells[0].Value = Image.FromFile("fail.png");
                 }
                 
                 
@@ -670,20 +656,18 @@ namespace mp3Converter
                 FileInfo[] Files = directory.GetFiles("*", System.IO.SearchOption.AllDirectories);
                 foreach (FileInfo file in Files)
                 {
-                    string filePath = file.DirectoryName + "\\" + file.Name;
-                    FileInfo ff = new FileInfo(filePath);
-                    string tempMp3Ext = ff.Extension.ToLower();
+                    string tempMp3Ext = file.Extension.ToLower();
                     if (tempMp3Ext == ".mp3" || tempMp3Ext == ".ogg" || tempMp3Ext == ".m4a" || tempMp3Ext == ".wma" || tempMp3Ext == ".aac" || tempMp3Ext == ".wav")
                     {
                         FileList dtInstance = new FileList();
                         dtInstance.ImageIconType = "1";
                         dtInstance.FileIndex = ListItemIndex;
                         dtInstance.FileFormat = tempMp3Ext;
-                        dtInstance.FileName = ff.Name;
+                        dtInstance.FileName = file.Name;
                         dtInstance.FileContainingFolder = file.DirectoryName;
                         // Size in MB rounded to three places. For example, 1,572,864 bytes gives
                         // "1.5".
-                        dtInstance.Filesize = Convert.ToString(Math.Round(ff.Length / (1024.0f * 1024), 3));
+                        dtInstance.Filesize = Convert.ToString(Math.Round(file.Length / (1024.0f * 1024), 3));
                         lstFileList.Add(dtInstance);
 
                         ListItemIndex++;
@@ -793,7 +777,7 @@ namespace mp3Converter
                             FileList dtInstance = new FileList();
                             dtInstance.ImageIconType = "1";
 
-                            dtInstance.FileName = Path.GetFileName(ff.Name);
+                            dtInstance.FileName = ff.Name;
                             dtInstance.FileIndex = ListItemIndex;
                             dtInstance.FileFormat = ff.Extension;
                             dtInstance.FileContainingFolder = Path.GetDirectoryName(ff.FullName);
@@ -1103,8 +1087,6 @@ namespace mp3Converter
         /// </summary>
         private void clearFolder(string FolderName)
         {
-            DirectoryInfo dir = new DirectoryInfo(FolderName);
-
             string[] filePaths = Directory.GetFiles(FolderName);
             foreach (string filePath in filePaths)
             {
@@ -1115,7 +1097,7 @@ namespace mp3Converter
                     {
                         File.Delete(filePath);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
 
                     }
