@@ -21,7 +21,7 @@ namespace mp3Converter
             this.txtAlbumArtist = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.kryptonLabel7 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.txtCopyrights = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
-            this.txtBmp = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
+            this.txtBpm = new ComponentFactory.Krypton.Toolkit.KryptonTextBox();
             this.kryptonLabel15 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.kryptonLabel13 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.btnRemove = new ComponentFactory.Krypton.Toolkit.KryptonButton();
@@ -60,7 +60,7 @@ namespace mp3Converter
             this.kryptonPanel.Controls.Add(this.txtAlbumArtist);
             this.kryptonPanel.Controls.Add(this.kryptonLabel7);
             this.kryptonPanel.Controls.Add(this.txtCopyrights);
-            this.kryptonPanel.Controls.Add(this.txtBmp);
+            this.kryptonPanel.Controls.Add(this.txtBpm);
             this.kryptonPanel.Controls.Add(this.kryptonLabel15);
             this.kryptonPanel.Controls.Add(this.kryptonLabel13);
             this.kryptonPanel.Controls.Add(this.btnRemove);
@@ -114,13 +114,13 @@ namespace mp3Converter
             this.txtCopyrights.Size = new System.Drawing.Size(169, 20);
             this.txtCopyrights.TabIndex = 36;
             // 
-            // txtBmp
+            // txtBpm
             // 
-            this.txtBmp.Location = new System.Drawing.Point(395, 230);
-            this.txtBmp.Name = "txtBmp";
-            this.txtBmp.Size = new System.Drawing.Size(169, 20);
-            this.txtBmp.TabIndex = 34;
-            this.txtBmp.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtBmp_KeyUp);
+            this.txtBpm.Location = new System.Drawing.Point(395, 230);
+            this.txtBpm.Name = "txtBpm";
+            this.txtBpm.Size = new System.Drawing.Size(169, 20);
+            this.txtBpm.TabIndex = 34;
+            this.txtBpm.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtBpm_KeyUp);
             // 
             // kryptonLabel15
             // 
@@ -386,7 +386,7 @@ namespace mp3Converter
         private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel15;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel13;
         private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtCopyrights;
-        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtBmp;
+        private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtBpm;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private ComponentFactory.Krypton.Toolkit.KryptonTextBox txtAlbumArtist;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel7;

@@ -26,12 +26,12 @@ namespace mp3Converter
             try
             {
 
-                TagLib.File tagLibCreation = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
-                this.txtTitle.Text = tagLibCreation.Tag.Title;
+                TagLib.File tagFile = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
+                this.txtTitle.Text = tagFile.Tag.Title;
                  
                 try
                 {
-                    foreach (var item in tagLibCreation.Tag.Artists)
+                    foreach (var item in tagFile.Tag.Artists)
                     {
                        
                         // Each artist is followed by ';', e.g. "A;B;", which matches the ';' split
@@ -46,7 +46,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    this.txtAlbum.Text = tagLibCreation.Tag.Album;      
+                    this.txtAlbum.Text = tagFile.Tag.Album;      
                 }
                 catch (Exception)
                 {
@@ -56,7 +56,7 @@ namespace mp3Converter
                 {
                     // Track and Disc are the track and disc numbers, and these same properties are
                     // written back on Ok; a value of 0 shows as "0".
-                    this.txtTrackNumber.Text = tagLibCreation.Tag.Track.ToString();  
+                    this.txtTrackNumber.Text = tagFile.Tag.Track.ToString();  
                 }
                 catch (Exception)
                 {
@@ -65,7 +65,7 @@ namespace mp3Converter
                 try
                 {  
 
-                    this.txtDiscNumber.Text = tagLibCreation.Tag.Disc.ToString();   
+                    this.txtDiscNumber.Text = tagFile.Tag.Disc.ToString();   
                 }
                 catch (Exception)
                 {
@@ -75,7 +75,7 @@ namespace mp3Converter
                 {
 
                     // Every album artist is shown, each followed by ';' as the artists are.
-                    foreach (var item in tagLibCreation.Tag.AlbumArtists)
+                    foreach (var item in tagFile.Tag.AlbumArtists)
                     {
                         this.txtAlbumArtist.Text += item + ";";
                     }
@@ -88,7 +88,7 @@ namespace mp3Converter
 
                 try
                 {
-                    foreach (var item in tagLibCreation.Tag.Composers)
+                    foreach (var item in tagFile.Tag.Composers)
                     {
                         this.txtComposer.Text += item + ";";
                     }  
@@ -99,7 +99,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    this.txtYear.Text = tagLibCreation.Tag.Year.ToString();
+                    this.txtYear.Text = tagFile.Tag.Year.ToString();
                 }
                 catch (Exception)
                 {
@@ -107,7 +107,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    this.txtComment.Text = tagLibCreation.Tag.Comment; 
+                    this.txtComment.Text = tagFile.Tag.Comment; 
                  
                 }
                 catch (Exception)
@@ -118,7 +118,7 @@ namespace mp3Converter
                  
                 try
                 {
-                    this.txtBmp.Text = tagLibCreation.Tag.BeatsPerMinute.ToString();
+                    this.txtBpm.Text = tagFile.Tag.BeatsPerMinute.ToString();
                 }
                 catch (Exception)
                 {
@@ -127,7 +127,7 @@ namespace mp3Converter
                 try
                 {
                   
-                    this.txtCopyrights.Text = tagLibCreation.Tag.Copyright;
+                    this.txtCopyrights.Text = tagFile.Tag.Copyright;
                    
                 }
                 catch (Exception)
@@ -139,7 +139,7 @@ namespace mp3Converter
                   
                     // Every genre is shown, each followed by ';', and saved split on ';', so a genre
                     // may contain a period.
-                    foreach (var item in tagLibCreation.Tag.Genres)
+                    foreach (var item in tagFile.Tag.Genres)
                     {
                         this.txtGenre.Text += item + ";";
                     }
@@ -153,7 +153,7 @@ namespace mp3Converter
                 try
                 {
 
-                    TagLib.IPicture pic = tagLibCreation.Tag.Pictures[0];
+                    TagLib.IPicture pic = tagFile.Tag.Pictures[0];
                     // Image.FromStream expects the stream to stay open for the lifetime of the
                     // Image, so ms is not disposed here; the PictureBox keeps using the decoded
                     // image after the Load handler returns.
@@ -162,8 +162,7 @@ namespace mp3Converter
                     System.Drawing.Image.FromStream(ms).Dispose();
                     // Two FromStream calls decode the same stream; an exception from either skips
                     // the PictureBox assignment, so an undecodable picture leaves the box empty.
-                    System.Drawing.Image img = System.Drawing.Image.FromStream(ms);
-                    this.imgTag.Image = img;
+                    this.imgTag.Image = System.Drawing.Image.FromStream(ms);
                 }
                 catch (Exception)
                 {
@@ -187,13 +186,13 @@ namespace mp3Converter
             {
                 // The file is opened again here rather than reused from Load, so edits made to it
                 // by other code since the dialog opened are read before the fields overwrite them.
-                TagLib.File tagLibCreation = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
+                TagLib.File tagFile = TagLib.File.Create(EncoderOption.audioFilePathForTagging);
 
-                tagLibCreation.Tag.Title = this.txtTitle.Text;
+                tagFile.Tag.Title = this.txtTitle.Text;
 
                 try
                 {
-                    tagLibCreation.Tag.Artists = this.txtArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);  
+                    tagFile.Tag.Artists = this.txtArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);  
                 }
                 catch (Exception)
                 {
@@ -204,7 +203,7 @@ namespace mp3Converter
 
                     // With RemoveEmptyEntries, an empty box gives no album artist, and "A;" gives
                     // "A" alone.
-                    tagLibCreation.Tag.AlbumArtists = this.txtAlbumArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    tagFile.Tag.AlbumArtists = this.txtAlbumArtist.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 catch (Exception)
                 {
@@ -213,7 +212,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    tagLibCreation.Tag.Album = this.txtAlbum.Text;     
+                    tagFile.Tag.Album = this.txtAlbum.Text;     
                 }
                 catch (Exception)
                 {
@@ -224,9 +223,9 @@ namespace mp3Converter
                     // An empty box means 0. Any other text must parse as a UInt16 (0 to 65535);
                     // otherwise the catch skips the field and keeps the file's old value.
                     if (!string.IsNullOrEmpty(this.txtTrackNumber.Text))
-                        tagLibCreation.Tag.Track = Convert.ToUInt16(this.txtTrackNumber.Text);
+                        tagFile.Tag.Track = Convert.ToUInt16(this.txtTrackNumber.Text);
                     else
-                        tagLibCreation.Tag.Track = 0;  
+                        tagFile.Tag.Track = 0;  
                 }
                 catch (Exception)
                 {
@@ -235,9 +234,9 @@ namespace mp3Converter
                 try
                 {
                     if (!string.IsNullOrEmpty(this.txtDiscNumber.Text))
-                        tagLibCreation.Tag.Disc = Convert.ToUInt16(this.txtDiscNumber.Text);
+                        tagFile.Tag.Disc = Convert.ToUInt16(this.txtDiscNumber.Text);
                     else
-                        tagLibCreation.Tag.Disc = 0;
+                        tagFile.Tag.Disc = 0;
                 }
                 catch (Exception)
                 {
@@ -245,7 +244,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    tagLibCreation.Tag.Composers = this.txtComposer.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    tagFile.Tag.Composers = this.txtComposer.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 catch (Exception)
                 {
@@ -254,9 +253,9 @@ namespace mp3Converter
                 try
                 {
                     if (!string.IsNullOrEmpty(this.txtYear.Text))
-                        tagLibCreation.Tag.Year = Convert.ToUInt16(this.txtYear.Text);
+                        tagFile.Tag.Year = Convert.ToUInt16(this.txtYear.Text);
                     else
-                        tagLibCreation.Tag.Year = 0;     
+                        tagFile.Tag.Year = 0;     
                 }
                 catch (Exception)
                 {
@@ -264,7 +263,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    tagLibCreation.Tag.Comment = this.txtComment.Text; 
+                    tagFile.Tag.Comment = this.txtComment.Text; 
                 }
                 catch (Exception)
                 {
@@ -272,10 +271,10 @@ namespace mp3Converter
                 }
                 try
                 {
-                    if (!string.IsNullOrEmpty(this.txtBmp.Text))
-                        tagLibCreation.Tag.BeatsPerMinute = Convert.ToUInt16(this.txtBmp.Text);
+                    if (!string.IsNullOrEmpty(this.txtBpm.Text))
+                        tagFile.Tag.BeatsPerMinute = Convert.ToUInt16(this.txtBpm.Text);
                     else
-                        tagLibCreation.Tag.BeatsPerMinute = 0;     
+                        tagFile.Tag.BeatsPerMinute = 0;     
                 }
                 catch (Exception)
                 {
@@ -284,7 +283,7 @@ namespace mp3Converter
                 try
                 {
                   
-                    tagLibCreation.Tag.Copyright = this.txtCopyrights.Text;
+                    tagFile.Tag.Copyright = this.txtCopyrights.Text;
                 }
                 catch (Exception)
                 {
@@ -292,7 +291,7 @@ namespace mp3Converter
                 }
                 try
                 {
-                    tagLibCreation.Tag.Genres = this.txtGenre.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    tagFile.Tag.Genres = this.txtGenre.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 }
                 catch (Exception)
                 {
@@ -307,7 +306,7 @@ namespace mp3Converter
                         //Load the new image file.
                         IPicture[] pictures = new IPicture[1];
                         pictures[0] = new Picture(inputfilePath);
-                        tagLibCreation.Tag.Pictures = pictures;
+                        tagFile.Tag.Pictures = pictures;
                     }
                 }
                 catch (Exception)
@@ -320,7 +319,7 @@ namespace mp3Converter
                     // still set; it does not depend on the block above succeeding.
                     if (isRemoved)
                     {
-                        tagLibCreation.Tag.Pictures = null;
+                        tagFile.Tag.Pictures = null;
                       
                     }
                 }
@@ -332,7 +331,7 @@ namespace mp3Converter
                 try
                 {
                     // If Save fails, the user is told and the dialog stays open.
-                    tagLibCreation.Save();
+                    tagFile.Save();
                 }
                 catch (Exception ex)
                 {
@@ -423,18 +422,18 @@ namespace mp3Converter
             }
         }
 
-        private void txtBmp_KeyUp(object sender, KeyEventArgs e)
+        private void txtBpm_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtBmp.Text.Trim().Length != 0)
+            if (this.txtBpm.Text.Trim().Length != 0)
             {
                 try
                 {
-                    ushort.Parse(this.txtBmp.Text);
+                    ushort.Parse(this.txtBpm.Text);
                 }
                 catch
                 {
                     MessageBox.Show("Enter valid BMP.");
-                    this.txtBmp.Text = "";
+                    this.txtBpm.Text = "";
                 }
             }
         }
@@ -466,7 +465,7 @@ namespace mp3Converter
             this.txtGenre.Text = "";
             this.imgTag.Image = null;
             this.txtComment.Text = "";
-            this.txtBmp.Text = "";
+            this.txtBpm.Text = "";
             this.txtCopyrights.Text = "";
             // isRemoved is not set here, so Clear alone does not remove the picture.
             inputfilePath = "";
